@@ -5,7 +5,7 @@ namespace MyStack2
     /// </summary>
     internal class MyStackIsFullException : System.Exception
     {
-        public MyStackIsFullException(string stakkenErFuld) : base(stakkenErFuld)
+        public MyStackIsFullException(string message) : base(message)
         {
         }
     }
